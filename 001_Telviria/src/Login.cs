@@ -74,8 +74,8 @@ namespace Telviria
             XElement findUserXml = new XElement("root");
             Xml XmlData = new Xml();
 
-            byte[] iniKey = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1};
-            byte[] iniVect = { 1, 1, 1, 1 , 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1};
+            byte[] iniKey = new byte[32];
+            byte[] iniVect = new byte[16];
 
             MemoryStream st = new MemoryStream();
             XmlData.LoadStream(file, st, iniKey, iniVect);

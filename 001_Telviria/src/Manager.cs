@@ -6,6 +6,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Security;
 using System.Xml;
+using System.Xml.Linq;
 
 namespace Telviria
 {
@@ -110,6 +111,65 @@ namespace Telviria
             ReadDataFromAccess(projList);
             LoadProjects(projList);
 
+        }
+
+        /// <summary>
+        /// Metoda, která při prvním spuštění založí úložiště s přihlašovaným uživatelem jako adminem
+        /// </summary>
+        /// <param name="name">Přihlašovací jméno</param>
+        /// <param name="passw">Přihlašovací heslo</param>
+        /// <param name="path">Cesta k certifikátu .pfx</param>
+        /// <param name="passwCert">Heslo k certifikátu</param>
+        public void NewStore(string name, string passw, string path, string passwCert)
+        {
+            Data.Xml xml = new Data.Xml();
+            SetMng();
+            LogUser.logName = name;
+            LogUser.logPassw = passw;
+            LogUser.role = "admin";
+            LogUser.Cert = xml.FindCertificateFile_pfx(passwCert, path);
+            LogUser.snCert = LogUser.Cert.GetSerialNumberString();
+
+            // Společný klíč se do LogKey ukládá jako text v kódování Unicode, proto znaky, které to přežijí
+            Utils.SymKey keyvect = new Utils.SymKey();
+            keyvect.Generate();
+            string key = KeyText(keyvect.keyB);
+            string vect = KeyText(keyvect.vectB);
+            LogUser.snKey = Encoding.Unicode.GetBytes(key);
+            LogUser.snVect = Encoding.Unicode.GetBytes(vect);
+
+            XElement root = new XElement("root", new XElement("user",
+                                new XAttribute("name", name),
+                                new XAttribute("sn", LogUser.snCert),
+                                new XElement("symKey", new XElement("key", new XCData(key)), new XElement("vect", new XCData(vect)))));
+            XmlDocument logKey = Utils.XmlLinqConvert.ToXmlDocument(new XDocument(root));
+            xml.EncryptAsymKey(logKey, "symKey", LogUser.Cert, "key");
+            MemoryStream st = new MemoryStream(Encoding.UTF8.GetBytes(logKey.DocumentElement.OuterXml));
+            xml.SaveStream(LogKeyFile, st, new byte[32], new byte[16]);
+
+            User admin = new User();
+            admin.Set();
+            admin.logName = name;
+            admin.logPassw = passw;
+            admin.role = "admin";
+            admin.snCert = LogUser.snCert;
+            AllUserList.Add(admin);
+            Access access = new Access();
+            access.userName = name;
+            AccessList.Add(access);
+            SaveUserFile();
+            SaveAccessFile();
+            SaveGroupFile();
+            Directory.CreateDirectory(xml.FullPath("Project"));
+            SetMng();
+        }
+
+        // Znaky CJK (U+4E00 až U+9DFF) jsou platné v XML a kódováním Unicode projdou beze změny
+        private static string KeyText(byte[] bytes)
+        {
+            char[] text = new char[bytes.Length / 2];
+            for (int i = 0; i < text.Length; i++) text[i] = (char)(0x4E00 + BitConverter.ToUInt16(bytes, 2 * i) % 0x5000);
+            return new string(text);
         }
 
         /// <summary>

@@ -41,10 +41,10 @@ namespace GUI
             newUserAdd = false;
             userDataChange = false;
             defaultPassword = "1111";
-            AccessFile = "Access.braritia";
-            GroupsFile = "Groups.braritia";
-            UsersFile = "Users.braritia";
-            LogKeyFile = "LogKey.braritia";
+            AccessFile = "Access.cpk";
+            GroupsFile = "Groups.cpk";
+            UsersFile = "Users.cpk";
+            LogKeyFile = "LogKey.cpk";
             listRemoveProject = new List<string>();
             listRemoveGroup = new List<string>();
         }
@@ -391,8 +391,8 @@ namespace GUI
 
             MemoryStream mStream = new MemoryStream();
             encoding1 = System.Text.Encoding.UTF8;
-            byte[] snKey = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0123456789ABCDEF");
-            byte[] snVect = Encoding.ASCII.GetBytes("IV_PLACEHOLDER__");
+            byte[] snKey = new byte[32];
+            byte[] snVect = new byte[16];
             String xmlData1 = xmlDocumentNewUser.DocumentElement.OuterXml;
             mStream.Write(encoding1.GetBytes(xmlData1), 0, xmlData1.Length);
             mStream.Position = 0;
@@ -746,8 +746,8 @@ namespace GUI
             {
                 MemoryStream mStream = new MemoryStream();
                 Encoding encoding1 = System.Text.Encoding.UTF8;
-                byte[] snKey = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0123456789ABCDEF");
-                byte[] snVect = Encoding.ASCII.GetBytes("IV_PLACEHOLDER__");
+                byte[] snKey = new byte[32];
+                byte[] snVect = new byte[16];
                 String xmlData = Man.XmlLogKey.DocumentElement.OuterXml;
                 mStream.Write(encoding1.GetBytes(xmlData), 0, xmlData.Length);
                 mStream.Position = 0;
