@@ -149,6 +149,7 @@ namespace Telviria
 
             User admin = new User();
             admin.Set();
+            admin.id = name;
             admin.logName = name;
             admin.logPassw = passw;
             admin.role = "admin";
@@ -658,6 +659,12 @@ namespace Telviria
                     case "ť":
                         val = val + "t";
                         break;
+                    case "ď":
+                        val = val + "d";
+                        break;
+                    case "ó":
+                        val = val + "o";
+                        break;
                     default:
                         val = val + varStr;
                         break;
@@ -1013,6 +1020,8 @@ namespace Telviria
 
             foreach (string nameUser in Gr.listUsers)
             { 
+                // projekt dává uživateli i jiná skupina
+                if (GroupList.Any(g => g.listUsers.Contains(nameUser) && g.ListProject.Any(p => p.nazevSouboruXML == remPr))) continue;
                 IEnumerable<Access> fEquals = from Access ac in AccessList
                                               where ac.userName == nameUser
                                               select ac;

@@ -428,9 +428,8 @@ namespace GUI
                 }
                 else
                 {
-                    // For deeper levels, the name of the node shown just above the selected one is
-                    // used as the parent folder to check rights against.
-                    nameNode = treeProject.SelectedNode.PrevVisibleNode.Name;
+                    // For deeper levels, the parent folder of the selected one is checked for rights.
+                    nameNode = treeProject.SelectedNode.Parent.Name;
                     // The recursion starts at prefix length 2, the first level below the project
                     // root.
                     FindLicenceAddUser(project, nameNode, 2, name, licence);
@@ -876,8 +875,8 @@ namespace GUI
                 }
                 else
                 {
-                    // The node shown above the selected one is treated as the parent folder.
-                    nameNode = treeProject.SelectedNode.PrevVisibleNode.Name;
+                    // The parent folder of the selected one is checked for rights.
+                    nameNode = treeProject.SelectedNode.Parent.Name;
                     // The recursion starts with a 2-character prefix.
                     FindLicenceAddUserRead(project, nameNode, 2, name, licence);
                     // Reads the result left in userAdd by the recursion.

@@ -477,7 +477,7 @@ namespace GUI
             // 
             this.nameTxt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.nameTxt.BackColor = System.Drawing.SystemColors.Window;
-            this.nameTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.userBindingSource, "logName", true));
+            this.nameTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.userBindingSource, "logName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nameTxt.Location = new System.Drawing.Point(127, 32);
             this.nameTxt.Name = "nameTxt";
             this.nameTxt.ReadOnly = true;
@@ -489,7 +489,7 @@ namespace GUI
             // 
             this.passwTxt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.passwTxt.BackColor = System.Drawing.SystemColors.Window;
-            this.passwTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.userBindingSource, "logPassw", true));
+            this.passwTxt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.userBindingSource, "logPassw", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.passwTxt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.passwTxt.Location = new System.Drawing.Point(127, 57);
             this.passwTxt.Name = "passwTxt";
@@ -877,7 +877,6 @@ namespace GUI
             this.cutBtn.Size = new System.Drawing.Size(23, 22);
             this.cutBtn.Text = "C&ut";
             this.cutBtn.ToolTipText = "Vyjmout";
-            this.cutBtn.Visible = false;
             this.cutBtn.Click += new System.EventHandler(this.cutBtn_Click);
             // 
             // copyBtn

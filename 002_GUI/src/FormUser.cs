@@ -68,8 +68,8 @@ namespace GUI
 
         private void Read()
         {
-            titulCbx.TextChanged -= new EventHandler(user_textChange);
-            roleCbx.TextChanged -= new EventHandler(user_textChange);
+            titulCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
+            roleCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
             passwTxt.TextAlignChanged -= new EventHandler(user_textChange);
             snCertTxt.TextChanged -= new EventHandler(user_textChange);
             dataGridUser.SelectionChanged -= new EventHandler(dataGridUser_SelectionChanged);
@@ -80,8 +80,8 @@ namespace GUI
 
         private void EndRead()
         {
-            titulCbx.TextChanged += new EventHandler(user_textChange);
-            roleCbx.TextChanged += new EventHandler(user_textChange);
+            titulCbx.SelectedIndexChanged += new EventHandler(user_textChange);
+            roleCbx.SelectedIndexChanged += new EventHandler(user_textChange);
             passwTxt.TextAlignChanged += new EventHandler(user_textChange);
             snCertTxt.TextChanged += new EventHandler(user_textChange);
             dataGridUser.SelectionChanged += new EventHandler(dataGridUser_SelectionChanged);
@@ -206,17 +206,16 @@ namespace GUI
 
         private void VerifPassword(string logName, int val)
         {
-            IEnumerable<User> checkUser = from a in Man.AllUserList where a.logName == logName select a;
+            string name = val > 0 ? logName.Insert(1, val.ToString()) : logName;
+            IEnumerable<User> checkUser = from a in Man.AllUserList where a.logName == name select a;
             if (checkUser.Count() > 0)
             {
-                val++;
-                logName = logName.Insert(1, val.ToString());
-                VerifPassword(logName, val);
+                VerifPassword(logName, val + 1);
             }
             else
             {
-                dataGridUser.Rows[rowEdit].Cells[0].Value = logName;
-                nameTxt.Text = logName;
+                dataGridUser.Rows[rowEdit].Cells[0].Value = name;
+                nameTxt.Text = name;
                 return;
             }
         }
@@ -387,6 +386,7 @@ namespace GUI
             }
             xmlDocumentNewUser.RemoveAll();
             xmlDocumentNewUser = XmlLinqConvert.ToXmlDocument(allLog);
+            Man.XmlLogKey = xmlDocumentNewUser;
             //--------------------------------
 
             MemoryStream mStream = new MemoryStream();
@@ -394,7 +394,7 @@ namespace GUI
             byte[] snKey = new byte[32];
             byte[] snVect = new byte[16];
             String xmlData1 = xmlDocumentNewUser.DocumentElement.OuterXml;
-            mStream.Write(encoding1.GetBytes(xmlData1), 0, xmlData1.Length);
+            mStream.Write(encoding1.GetBytes(xmlData1), 0, encoding1.GetByteCount(xmlData1));
             mStream.Position = 0;
 
             Man.GetHash(mStream, LogKeyFile);
@@ -749,7 +749,7 @@ namespace GUI
                 byte[] snKey = new byte[32];
                 byte[] snVect = new byte[16];
                 String xmlData = Man.XmlLogKey.DocumentElement.OuterXml;
-                mStream.Write(encoding1.GetBytes(xmlData), 0, xmlData.Length);
+                mStream.Write(encoding1.GetBytes(xmlData), 0, encoding1.GetByteCount(xmlData));
                 mStream.Position = 0;
 
                 Man.GetHash(mStream, LogKeyFile);
@@ -769,6 +769,7 @@ namespace GUI
         {
             if (newUserAdd || userDataChange)
             {
+                ValidateChildren();
                 Read();
                 if (nameTxt.Text != "" && snCertTxt.Text != "")
                 {
@@ -844,7 +845,16 @@ namespace GUI
         //
         public void Cut()
         {
-
+            Copy();
+            if (titulCbx.Focused) titulCbx.Text = "";
+            if (snCertTxt.Focused) snCertTxt.Text = "";
+            if (dataGridUser.Focused)
+            {
+                DataGridViewCell cell = dataGridUser.Rows[GetRowsIndex(dataGridUser)].Cells[GetCellsIndex(dataGridUser)];
+                if (cell.ReadOnly) return;
+                cell.Value = "";
+                userDataChange = true;
+            }
         }
         //
         //--------------  copy
@@ -1148,6 +1158,7 @@ namespace GUI
             if (result == DialogResult.Yes)
             {
                 passwTxt.Text = "1111";
+                userDataChange = true;
             }
         }
 
@@ -1231,6 +1242,8 @@ namespace GUI
 
         private void dataGridUser_SelectionChanged(object sender, EventArgs e)
         {
+            // mezikrok kliknutí, kdy není vybrána žádná buňka, řádek nemění
+            if (dataGridUser.SelectedCells.Count == 0) return;
             Read();
             string message;
             string caption;
