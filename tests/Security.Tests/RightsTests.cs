@@ -1,0 +1,51 @@
+using System.Windows.Forms;
+using GUI;
+using Telviria;
+using Xunit;
+
+namespace Security.Tests
+{
+    // Oprávnění: FormOpravneni nad projektem tak, jak ho otevírá Správa projektu
+    public class RightsTests
+    {
+        static Project Folder(string name, string treeName, params Licence[] licences)
+        {
+            Project folder = new Project { nazevSlozky = name, treeName = treeName };
+            folder.ListLicence.AddRange(licences);
+            return folder;
+        }
+
+        [Fact]
+        public void EditRightOnASubFolderIsCheckedAgainstItsParent()
+        {
+            Manager man = Store.Founded();
+            Licence admin = new Licence { logName = "admin", licence = "edit" };
+            Licence novak = new Licence { logName = "novak", licence = "edit" };
+            man.NewProject(man.GetNewName());
+            Project project = man.NewProjectFromForm;
+            project.ListLicence.Add(novak);
+            Project servery = Folder("Servery", "01", admin, novak);
+            Project linux = Folder("Linux", "0101", admin, novak);
+            Project windows = Folder("Windows", "0102", admin);
+            project.List.Add(servery);
+            servery.List.Add(linux);
+            servery.List.Add(windows);
+            man.SaveNewProject();
+            man.AllUserList.Add(new User { logName = "novak", role = "user" });
+
+            using (FormOpravneni f = new FormOpravneni())
+            {
+                ((ILicence)f).SetMng(man, project.nazevSouboruXML);
+                f.Show();
+                Application.DoEvents();
+                TreeView tree = (TreeView)f.Controls.Find("treeProject", true)[0];
+                tree.SelectedNode = tree.Nodes.Find("0102", true)[0];
+                DataGridView users = (DataGridView)f.Controls.Find("dgrUser", true)[0];
+                users.CurrentCell = users.Rows[1].Cells[0];
+                ((Button)f.Controls.Find("btnAddEdit", true)[0]).PerformClick();
+            }
+            Assert.Contains(windows.ListLicence, l => l.logName == "novak" && l.licence == "edit");
+            Assert.DoesNotContain(linux.List, p => p.nazevSlozky == "Windows");
+        }
+    }
+}
