@@ -28,7 +28,7 @@ namespace GUI
         {
             try
             {
-                if (txtPath.Text.EndsWith(".pfx", StringComparison.OrdinalIgnoreCase)) Certificat = new X509Certificate2(txtPath.Text, txtPassw.Text);
+                if (txtPath.Text.EndsWith(".pfx", StringComparison.OrdinalIgnoreCase)) Certificat = new Data.Xml().FindCertificateFile_pfx(txtPassw.Text, txtPath.Text);
                 else Certificat = new X509Certificate2(txtPath.Text);
                 change = true;
                 Close();
