@@ -212,6 +212,7 @@ namespace GUI
         {
             // metoda volající smazání dat s DGR danými
             editBindingSource.Clear();
+            readBindingSource.Clear();
             // Proměnná zda se jedná se o kořenový adřešář
             bool indexZero = false;
             // string s názvem vybraného aadřeáře

@@ -89,7 +89,7 @@ namespace GUI
         /// </summary>
         public void NewProject()
         {
-            if (changeProject.Contains(Man.NewProjectFromForm))
+            if (changeProject.Any(p => p.newProject))
             {
                 MessageBox.Show("Nejdříve uložte nový projekt", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

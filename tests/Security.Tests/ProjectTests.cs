@@ -58,6 +58,20 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void SecondNewProjectAfterTheFirstWasSavedAndEdited()
+        {
+            Manager man = Store.Founded();
+            using (FormProject f = Founded(man))
+            {
+                f.RenameFolder("Web");
+                Assert.Empty(Store.Answer(f.NewProject));
+                Assert.Single(Store.Answer(f.NewProject));
+                f.Save();
+            }
+            Assert.Equal(2, LogAgain().ListProj.Count);
+        }
+
+        [Fact]
         public void FolderTakesParentLicencesAndUniqueTreeName()
         {
             Manager man = Store.Founded();

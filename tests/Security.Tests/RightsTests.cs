@@ -15,6 +15,15 @@ namespace Security.Tests
             return folder;
         }
 
+        static FormOpravneni Open(Manager man, Project project)
+        {
+            FormOpravneni f = new FormOpravneni();
+            ((ILicence)f).SetMng(man, project.nazevSouboruXML);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
         [Fact]
         public void EditRightOnASubFolderIsCheckedAgainstItsParent()
         {
@@ -33,11 +42,8 @@ namespace Security.Tests
             man.SaveNewProject();
             man.AllUserList.Add(new User { logName = "novak", role = "user" });
 
-            using (FormOpravneni f = new FormOpravneni())
+            using (FormOpravneni f = Open(man, project))
             {
-                ((ILicence)f).SetMng(man, project.nazevSouboruXML);
-                f.Show();
-                Application.DoEvents();
                 TreeView tree = (TreeView)f.Controls.Find("treeProject", true)[0];
                 tree.SelectedNode = tree.Nodes.Find("0102", true)[0];
                 DataGridView users = (DataGridView)f.Controls.Find("dgrUser", true)[0];
@@ -46,6 +52,29 @@ namespace Security.Tests
             }
             Assert.Contains(windows.ListLicence, l => l.logName == "novak" && l.licence == "edit");
             Assert.DoesNotContain(linux.List, p => p.nazevSlozky == "Windows");
+        }
+
+        [Fact]
+        public void ProjectRootShowsNoReadRightsOfTheFolderSelectedBefore()
+        {
+            Manager man = Store.Founded();
+            man.NewProject(man.GetNewName());
+            Project project = man.NewProjectFromForm;
+            project.List.Add(Folder("Servery", "01", new Licence { logName = "admin", licence = "edit" }, new Licence { logName = "novak", licence = "read" }));
+            man.SaveNewProject();
+
+            using (FormOpravneni f = Open(man, project))
+            {
+                TreeView tree = (TreeView)f.Controls.Find("treeProject", true)[0];
+                BindingSource read = (BindingSource)((DataGridView)f.Controls.Find("dgrRead", true)[0]).DataSource;
+                TreeNode folder = tree.Nodes.Find("01", true)[0];
+                tree.SelectedNode = folder;
+                Assert.Single(read.List);
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Empty(read.List);
+                tree.SelectedNode = folder;
+                Assert.Single(read.List);
+            }
         }
     }
 }
