@@ -25,6 +25,7 @@ namespace GUI
         private bool userDataChange;
         private string oldRecord;
         private int rowEdit;
+        private bool selectionPosted;
         private int collumnEdit;
         private string defaultPassword;
         private string AccessFile;
@@ -1244,6 +1245,13 @@ namespace GUI
         {
             // mezikrok kliknutí, kdy není vybrána žádná buňka, řádek nemění
             if (dataGridUser.SelectedCells.Count == 0) return;
+            // Mono: dotaz a nové naplnění mřížky až po dokončení kliknutí, jen jednou
+            if (sender != null && (selectionPosted || ((newUserAdd || userDataChange) && rowEdit != GetRowsIndex(dataGridUser))))
+            {
+                if (!selectionPosted) BeginInvoke(new MethodInvoker(delegate { dataGridUser_SelectionChanged(null, e); selectionPosted = false; }));
+                selectionPosted = true;
+                return;
+            }
             Read();
             string message;
             string caption;
@@ -1274,7 +1282,10 @@ namespace GUI
                             result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                             FillDgrUser();
-                            
+                            newUserAdd = false;
+                            changeCertBtn.Text = "Změna Cert";
+                            newUserBtn.Enabled = true;
+                            deleteUserBtn.Enabled = true;
                             listRemoveProject.Clear();
                             listRemoveGroup.Clear();
                         }
@@ -1309,8 +1320,10 @@ namespace GUI
                     }
                     else
                     {
+                        Man.SetUserForm();
                         Read();
-                        FillDgrUser();
+                        projectBindingSource.Clear();
+                        FillGrids();
                         listRemoveProject.Clear();
                         listRemoveGroup.Clear();
                     }

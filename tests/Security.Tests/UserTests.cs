@@ -164,6 +164,53 @@ namespace Security.Tests
             Assert.DoesNotContain(man.ListProj.First(p => p.nazevSlozky == "Alfa").ListLicence, l => l.logName == name);
         }
 
+        // Odchod z řádku nového uživatele: Ne ho zahodí; Ano bez certifikátu ohlásí chybu a režim nového uživatele skončí
+        [Fact]
+        public void LeavingANewUserRowAsksOnceAndKeepsNothingUnsaved()
+        {
+            Manager man = Founded();
+            using (FormUser f = Open(man))
+            {
+                string name = AddUser(f, "Jan", "Novák");
+                DataGridView grid = Ctl<DataGridView>(f, "dataGridUser");
+                foreach (string[] answers in new[] { new[] { "No" }, new[] { "Yes", "OK" } })
+                {
+                    Click(f, "newUserBtn");
+                    Type(grid, 2, 1, "Eva");
+                    Type(grid, 2, 2, "Malá");
+                    Assert.Equal(answers.Length, Store.Answer(() => Select(f, "admin"), answers).Count);
+                    Assert.Equal(2, grid.Rows.Count);
+                }
+                Assert.Empty(Store.Answer(() => { Select(f, name); Click(f, "saveBtn"); }));
+                Assert.Equal(2, man.AllUserList.Count);
+            }
+            Assert.True(LogIn("admin", "tajne", "admin"));
+        }
+
+        // Odchod z řádku změněného uživatele: Ne změnu zahodí i pro pozdější uložení, Ano ji uloží
+        [Fact]
+        public void LeavingAnEditedUserRowSavesOnYesAndDiscardsOnNo()
+        {
+            Manager man = Founded();
+            string name;
+            using (FormUser f = Open(man))
+            {
+                name = AddUser(f, "Jan", "Novák");
+                DataGridView grid = Ctl<DataGridView>(f, "dataGridUser");
+                Select(f, name);
+                Type(grid, grid.CurrentCell.RowIndex, 1, "Janek");
+                Assert.Single(Store.Answer(() => Select(f, "admin"), "No"));
+                Select(f, "admin");
+                Type(grid, grid.CurrentCell.RowIndex, 1, "Adam");
+                Assert.Single(Store.Answer(() => Select(f, name), "Yes"));
+            }
+            Manager user = new Manager();
+            Assert.True(user.Login(name, "1111", Store.Cert("user"), true, Store.CertPassw));
+            Assert.Equal("Jan", user.LogUser.firstName);
+            Assert.True(user.Login("admin", "tajne", Store.Cert("admin"), true, Store.CertPassw));
+            Assert.Equal("Adam", user.LogUser.firstName);
+        }
+
         [Fact]
         public void DeletedUserCannotLogInAndTheOthersStillCan()
         {
