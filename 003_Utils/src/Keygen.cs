@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 namespace Utils
 {
@@ -107,17 +108,18 @@ namespace Utils
             // GetPassw to see whether the length was possible.
             passwCountOKPr = true;                                                                               //Флаг проверки двух строковых полей
             List<string> arraProduce = new List<string>();                                                       //Массив для сборки из строк указанных пользоватем.
-            // Counts characters in all chosen groups including applyChar; duplicates between
-            // groups are counted twice.
-            numberHelp = FillListArray(arraProduce);                                                             //Подсчитываем сколько всего знаков может быть использованно
+            // Counts the distinct characters of all chosen groups and applyChar that deleteChar
+            // does not exclude.
+            FillListArray(arraProduce);
+            numberHelp = string.Concat(arraProduce).Distinct().Count(c => deleteCharPr.IndexOf(c) < 0);          //Подсчитываем сколько всего знаков может быть использованно
             using (RNGCryptoServiceProvider rnd = new RNGCryptoServiceProvider())
             {
                 if (repeatCharPr == true)                                                                            // Метод Исключения
                 {
-                    // Pool size minus excluded characters must cover the length, or the no-repeat
-                    // loop could never finish. Example: only digits (10) with "01" excluded allows
-                    // at most 8 characters.
-                    if (numberHelp- deleteCharPr.Length < passwCountPr)
+                    // The usable characters must cover the length, or the no-repeat loop could
+                    // never finish. Example: only digits (10) with "01" excluded allows at most 8
+                    // characters.
+                    if (numberHelp < passwCountPr)
                     {
                         passwCountOKPr = false;
                         return;
@@ -137,8 +139,12 @@ namespace Utils
                 else
                 {
                     // Without the repeat rule this loop only ends if some selected character is
-                    // not in deleteChar; if no group is chosen, the list is empty and GetSign
-                    // fails.
+                    // not in deleteChar.
+                    if (numberHelp == 0 && passwCountPr > 0)
+                    {
+                        passwCountOKPr = false;
+                        return;
+                    }
                     while (passwPr.Length < passwCountPr)                                                            //Метод Последовательности 
                     {
                         sign = "";

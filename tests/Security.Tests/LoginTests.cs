@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading.Tasks;
 using System.Xml;
 using Telviria;
 using Utils;
@@ -110,6 +111,21 @@ namespace Security.Tests
             Assert.DoesNotContain('1', passw);
 
             keygen.passwCount = 9;
+            Assert.Equal("", keygen.GetPassw());
+            Assert.False(keygen.passwCountOK);
+
+            // vyloučené znaky mimo skupiny a znaky navíc, které už skupina má, se nepočítají
+            keygen.deleteChar = "ab";
+            keygen.passwCount = 10;
+            Assert.Equal(10, keygen.GetPassw().Length);
+            keygen.applyChar = "0123456789";
+            keygen.deleteChar = "";
+            keygen.passwCount = 12;
+            Assert.True(Task.Run(() => keygen.GetPassw()).Wait(5000));
+            Assert.False(keygen.passwCountOK);
+
+            // bez pravidla opakování a bez jediného znaku
+            keygen = new Keygen { applyChar = "", deleteChar = "", passwCount = 6 };
             Assert.Equal("", keygen.GetPassw());
             Assert.False(keygen.passwCountOK);
         }
