@@ -5,6 +5,7 @@ using System.Text;
 using System.IO;
 using System.Security.Cryptography;
 using System.Security;
+using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -243,6 +244,7 @@ namespace Telviria
             GetHash(readStreamAccess, AccessFile);
             readStreamAccess.Position = 0;
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter2.Binder = new StoreBinder();
             readAcces = (List<Access>)binaryFormatter2.Deserialize(readStreamAccess);
             readStreamAccess.Close();
             foreach (Access gc in readAcces)
@@ -264,6 +266,7 @@ namespace Telviria
             GetHash(readStreamGroup, GroupsFile);
             readStreamGroup.Position = 0;
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter3 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter3.Binder = new StoreBinder();
             readGroup = (List<Group>)binaryFormatter3.Deserialize(readStreamGroup);
             readStreamGroup.Close();
             foreach (Group gc in readGroup)
@@ -441,7 +444,7 @@ namespace Telviria
                 {
                     addAc = new Access();
                     addAc.nazevSouboruXML = Proj.nazevSouboruXML;
-                    addAc.opravneni = Proj.opravneni;
+                    addAc.opravneni = opravneni;
                     addAc.key = Proj.key;
                     addAc.vect = Proj.vect;
 
@@ -455,7 +458,7 @@ namespace Telviria
 
                 addAc = new Access();
                 addAc.nazevSouboruXML = Proj.nazevSouboruXML;
-                addAc.opravneni = Proj.opravneni;
+                addAc.opravneni = opravneni;
                 addAc.key = Proj.key;
                 addAc.vect = Proj.vect;
 
@@ -531,6 +534,7 @@ namespace Telviria
             MSLoad.Position = 0;
             Project loadProj = new Project();
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter.Binder = new StoreBinder();
             loadProj = (Project)binaryFormatter.Deserialize(MSLoad);
             MSLoad.Close();
             loadProj.key = key;
@@ -750,6 +754,7 @@ namespace Telviria
             GetHash(readStreamKey, UsersFile);
             readStreamKey.Position = 0;
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatterU = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatterU.Binder = new StoreBinder();
             readUser = (List<User>)binaryFormatterU.Deserialize(readStreamKey);
             readStreamKey.Close();
             foreach (User us in readUser)
@@ -1097,6 +1102,22 @@ namespace Telviria
                 LogUser.logPassw = newPassword;
             }
             SaveUserFile();
+        }
+
+        // Soubory úložiště a projektů smí obsahovat jen třídy modelu, jejich pole a seznamy
+        private sealed class StoreBinder : SerializationBinder
+        {
+            private static readonly Type[] StoreTypes = { typeof(Project), typeof(UserData), typeof(Licence), typeof(Access), typeof(Group), typeof(User), typeof(string) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                foreach (Type t in StoreTypes)
+                {
+                    if (type == t || type == t.MakeArrayType() || type == typeof(List<>).MakeGenericType(t)) return type;
+                }
+                throw new SerializationException("Nepovolený typ: " + typeName);
+            }
         }
     }
 }

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using GUI;
 using Telviria;
@@ -49,7 +53,9 @@ namespace Security.Tests
                 f.RenameFolder("Web");
                 f.Save();
             }
-            Project p = Assert.Single(LogAgain().ListProj);
+            Manager again = LogAgain();
+            Project p = Assert.Single(again.ListProj);
+            Assert.Equal("edit", Assert.Single(again.AccessList[0].AccessList).opravneni);
             Assert.Equal(man.ListProj[0].nazevSouboruXML, p.nazevSouboruXML);
             Project folder = Assert.Single(p.List);
             Assert.Equal("Web", folder.nazevSlozky);
@@ -125,6 +131,13 @@ namespace Security.Tests
             other.ListProj[0].zadavatel = "Jiný";
             other.SaveExistProject(other.ListProj[0]);
             Assert.False(man.VerifiProject(p));
+
+            // soubor projektu s jiným typem dat se nenačte
+            MemoryStream st = new MemoryStream();
+            new BinaryFormatter().Serialize(st, new List<int> { 1 });
+            st.Position = 0;
+            new Data.Xml().SaveStream("Project\\" + p.nazevSouboruXML, st, p.key, p.vect);
+            Assert.Throws<SerializationException>(() => LogAgain());
         }
     }
 }
