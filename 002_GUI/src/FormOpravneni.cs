@@ -219,7 +219,7 @@ namespace GUI
             string selectedFold;
             // prhledá do jaké úrovně se uživatel nachází v adresářové struktuře
             if (treeProject.SelectedNode.Level == 0) indexZero = true;
-            // pokud uživatel vybral hAdř, tak plní DGR s právy uživatelů do editace
+            // pokud uživatel vybral hAdř, tak plní DGR s právy uživatelů do editace a čtení
             if (indexZero)
             {
                 // cyklus- pokus projít všechny projekty v listu
@@ -229,7 +229,9 @@ namespace GUI
                     foreach (var lic in p.ListLicence)
                     {
                         // přidá do DGR práva pro ediaci
-                        editBindingSource.Add(lic);
+                        if (lic.licence == "edit") editBindingSource.Add(lic);
+                        // přidá do DGR práva pro čtení
+                        if (lic.licence == "read") readBindingSource.Add(lic);
                     }
                 }
             }

@@ -71,7 +71,7 @@ namespace GUI
         {
             titulCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
             roleCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
-            passwTxt.TextAlignChanged -= new EventHandler(user_textChange);
+            passwTxt.TextChanged -= new EventHandler(user_textChange);
             snCertTxt.TextChanged -= new EventHandler(user_textChange);
             dataGridUser.SelectionChanged -= new EventHandler(dataGridUser_SelectionChanged);
             roleCbx.SelectedValueChanged -= new EventHandler(roleCbx_SelectedValueChanged);
@@ -81,9 +81,11 @@ namespace GUI
 
         private void EndRead()
         {
+            // nejdřív odhlásí, aby každá obsluha zůstala přihlášená jen jednou
+            Read();
             titulCbx.SelectedIndexChanged += new EventHandler(user_textChange);
             roleCbx.SelectedIndexChanged += new EventHandler(user_textChange);
-            passwTxt.TextAlignChanged += new EventHandler(user_textChange);
+            passwTxt.TextChanged += new EventHandler(user_textChange);
             snCertTxt.TextChanged += new EventHandler(user_textChange);
             dataGridUser.SelectionChanged += new EventHandler(dataGridUser_SelectionChanged);
             roleCbx.SelectedValueChanged += new EventHandler(roleCbx_SelectedValueChanged);

@@ -25,22 +25,25 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void EditRightOnASubFolderIsCheckedAgainstItsParent()
+        public void EditAndReadRightsOnASubFolderAreCheckedAgainstItsParent()
         {
             Manager man = Store.Founded();
             Licence admin = new Licence { logName = "admin", licence = "edit" };
             Licence novak = new Licence { logName = "novak", licence = "edit" };
+            Licence svoboda = new Licence { logName = "svoboda", licence = "read" };
             man.NewProject(man.GetNewName());
             Project project = man.NewProjectFromForm;
             project.ListLicence.Add(novak);
-            Project servery = Folder("Servery", "01", admin, novak);
-            Project linux = Folder("Linux", "0101", admin, novak);
+            project.ListLicence.Add(new Licence { logName = "svoboda", licence = "edit" });
+            Project servery = Folder("Servery", "01", admin, novak, svoboda);
+            Project linux = Folder("Linux", "0101", admin, novak, svoboda);
             Project windows = Folder("Windows", "0102", admin);
             project.List.Add(servery);
             servery.List.Add(linux);
             servery.List.Add(windows);
             man.SaveNewProject();
             man.AllUserList.Add(new User { logName = "novak", role = "user" });
+            man.AllUserList.Add(new User { logName = "svoboda", role = "user" });
 
             using (FormOpravneni f = Open(man, project))
             {
@@ -49,8 +52,11 @@ namespace Security.Tests
                 DataGridView users = (DataGridView)f.Controls.Find("dgrUser", true)[0];
                 users.CurrentCell = users.Rows[1].Cells[0];
                 ((Button)f.Controls.Find("btnAddEdit", true)[0]).PerformClick();
+                users.CurrentCell = users.Rows[2].Cells[0];
+                ((Button)f.Controls.Find("btnAddRead", true)[0]).PerformClick();
             }
             Assert.Contains(windows.ListLicence, l => l.logName == "novak" && l.licence == "edit");
+            Assert.Contains(windows.ListLicence, l => l.logName == "svoboda" && l.licence == "read");
             Assert.DoesNotContain(linux.List, p => p.nazevSlozky == "Windows");
         }
 
