@@ -1053,7 +1053,7 @@ namespace GUI
         private System.Windows.Forms.DataGridView dgrProject;
         private System.Windows.Forms.DataGridView dgrAllGroups;
         private System.Windows.Forms.DataGridView dgrAllProject;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nazevSouboruBRARITIADataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nazevSouboruXMLDataGridViewTextBoxColumn2;
         private System.Windows.Forms.BindingSource accessBindingSource;
         private System.Windows.Forms.BindingSource projectBindingSource;
         private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;

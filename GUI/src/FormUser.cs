@@ -67,7 +67,7 @@ namespace GUI
 
         //----------------------------------------
 
-        private void Read()
+        private void BeginRead()
         {
             titulCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
             roleCbx.SelectedIndexChanged -= new EventHandler(user_textChange);
@@ -82,7 +82,7 @@ namespace GUI
         private void EndRead()
         {
             // nejdřív odhlásí, aby každá obsluha zůstala přihlášená jen jednou
-            Read();
+            BeginRead();
             titulCbx.SelectedIndexChanged += new EventHandler(user_textChange);
             roleCbx.SelectedIndexChanged += new EventHandler(user_textChange);
             passwTxt.TextChanged += new EventHandler(user_textChange);
@@ -201,19 +201,19 @@ namespace GUI
                 logName = GetLogName(firstName, surName);
                 logName = Man.ChangeLetter(logName);
 
-                VerifPassword(logName, 0);
+                VerifLogName(logName, 0);
             }
         }
 
         //-----------------------------------------
 
-        private void VerifPassword(string logName, int val)
+        private void VerifLogName(string logName, int val)
         {
             string name = val > 0 ? logName.Insert(1, val.ToString()) : logName;
             IEnumerable<User> checkUser = from a in Man.AllUserList where a.logName == name select a;
             if (checkUser.Count() > 0)
             {
-                VerifPassword(logName, val + 1);
+                VerifLogName(logName, val + 1);
             }
             else
             {
@@ -274,7 +274,7 @@ namespace GUI
             InsertLicence(newUser.logName, true);
             InsertNewUserToGroups(dataSave, newUser_);
 
-            Read();
+            BeginRead();
             FillDgrUser();
             EndRead();
             User Us = (User)userBindingSource.List[userBindingSource.Position];
@@ -415,15 +415,15 @@ namespace GUI
         {
             
             Man.AllUserList.Add(user);
-            MemoryStream mStream1 = new MemoryStream();
-            BinaryFormatter ser1 = new BinaryFormatter();
-            ser1.Serialize(mStream1, Man.AllUserList);
-            mStream1.Position = 0;
+            MemoryStream mStream = new MemoryStream();
+            BinaryFormatter ser = new BinaryFormatter();
+            ser.Serialize(mStream, Man.AllUserList);
+            mStream.Position = 0;
 
-            Man.GetHash(mStream1, UsersFile);
-            mStream1.Position = 0;
+            Man.GetHash(mStream, UsersFile);
+            mStream.Position = 0;
             dataSave.RenameFile(UsersFile);
-            dataSave.SaveStream(UsersFile, mStream1, Man.LogUser.snKey, Man.LogUser.snVect);
+            dataSave.SaveStream(UsersFile, mStream, Man.LogUser.snKey, Man.LogUser.snVect);
         }
 
         //----------------------------------------------------
@@ -632,9 +632,9 @@ namespace GUI
             newUser.role = "user";
            
             rowEdit = userBindingSource.List.Count - 1;
-            Read();
+            BeginRead();
             userBindingSource.Position = rowEdit;
-            Read();
+            BeginRead();
             
             dataGridUser.CurrentCell.Selected = false;
             dataGridUser.Rows[rowEdit].Cells[1].Selected = true;
@@ -673,7 +673,7 @@ namespace GUI
                 else
                 {
                     Man.SetUserForm();
-                    Read();
+                    BeginRead();
                     userBindingSource.Clear();
                     projectBindingSource.Clear();
                     accessBindingSource.Clear();
@@ -773,7 +773,7 @@ namespace GUI
             if (newUserAdd || userDataChange)
             {
                 ValidateChildren();
-                Read();
+                BeginRead();
                 if (nameTxt.Text != "" && snCertTxt.Text != "")
                 {
                     Save();
@@ -788,7 +788,7 @@ namespace GUI
                     string caption = "Neúplná data";
 
                     DialogResult result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    Read();
+                    BeginRead();
 
                     FillDgrUser();
 
@@ -1254,7 +1254,7 @@ namespace GUI
                 selectionPosted = true;
                 return;
             }
-            Read();
+            BeginRead();
             string message;
             string caption;
             DialogResult result;
@@ -1278,7 +1278,7 @@ namespace GUI
                         }
                         else
                         {
-                            Read();
+                            BeginRead();
                             message = "Uživatele nebylo možné uložit - chybí jméno, příjmení nebo certifikát";
                             caption = "Nevyplněné jméno a příjmení";
                             result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1294,7 +1294,7 @@ namespace GUI
                     }
                     else
                     {
-                        Read();
+                        BeginRead();
                         FillDgrUser();
                         newUserAdd = false;
                         changeCertBtn.Text = "Změna Cert";
@@ -1323,7 +1323,7 @@ namespace GUI
                     else
                     {
                         Man.SetUserForm();
-                        Read();
+                        BeginRead();
                         projectBindingSource.Clear();
                         FillGrids();
                         listRemoveProject.Clear();

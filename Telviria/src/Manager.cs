@@ -243,9 +243,9 @@ namespace Telviria
             readStreamAccess.Position = 0;
             GetHash(readStreamAccess, AccessFile);
             readStreamAccess.Position = 0;
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            binaryFormatter2.Binder = new StoreBinder();
-            readAcces = (List<Access>)binaryFormatter2.Deserialize(readStreamAccess);
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter.Binder = new StoreBinder();
+            readAcces = (List<Access>)binaryFormatter.Deserialize(readStreamAccess);
             readStreamAccess.Close();
             foreach (Access gc in readAcces)
             {
@@ -265,9 +265,9 @@ namespace Telviria
             readStreamGroup.Position = 0;
             GetHash(readStreamGroup, GroupsFile);
             readStreamGroup.Position = 0;
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter3 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            binaryFormatter3.Binder = new StoreBinder();
-            readGroup = (List<Group>)binaryFormatter3.Deserialize(readStreamGroup);
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter.Binder = new StoreBinder();
+            readGroup = (List<Group>)binaryFormatter.Deserialize(readStreamGroup);
             readStreamGroup.Close();
             foreach (Group gc in readGroup)
             {
@@ -561,13 +561,13 @@ namespace Telviria
             }
 
             HashDataList.Remove(removeHashOld);
-            byte[] key = Proj.vect;
-            byte[] vect = Proj.key;
+            byte[] key = Proj.key;
+            byte[] vect = Proj.vect;
             string nazev = Proj.nazevSouboruXML;
             ListProj.Remove(Proj);
             //Znovu načtení do listu
 
-            ListProj.Add(LoadProject(vect, key, nazev));
+            ListProj.Add(LoadProject(key, vect, nazev));
 
         }
 
@@ -916,14 +916,14 @@ namespace Telviria
         {
             Data.Xml xml = new Data.Xml();
 
-            MemoryStream MSCreateGr = new MemoryStream();
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatterGr = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            binaryFormatterGr.Serialize(MSCreateGr, AllUserList);
-            MSCreateGr.Position = 0;
-            GetHash(MSCreateGr, UsersFile);
-            MSCreateGr.Position = 0;
+            MemoryStream MSCreate = new MemoryStream();
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            binaryFormatter.Serialize(MSCreate, AllUserList);
+            MSCreate.Position = 0;
+            GetHash(MSCreate, UsersFile);
+            MSCreate.Position = 0;
             xml.RenameFile(UsersFile);
-            xml.SaveStream(UsersFile, MSCreateGr, LogUser.snKey, LogUser.snVect);
+            xml.SaveStream(UsersFile, MSCreate, LogUser.snKey, LogUser.snVect);
         }
 
 
