@@ -187,19 +187,19 @@ namespace GUI
 
 
         /// <summary>
-        /// Metoda, která najde index hADři uzlu stromu
+        /// Metoda, která najde index kořene uzlu stromu
         /// </summary>
-        /// <param name="tn"> TreeNode ve kterém má hADr </param>
-        /// <returns> <value> Index rootového hADři uzlu stromu</value></returns>
+        /// <param name="tn"> TreeNode ve kterém má kořen </param>
+        /// <returns> <value> Index rootového kořene uzlu stromu</value></returns>
         private int GetRootNodeIndex(TreeNode tn)
         {
             // Iteger s hledaným indexem- inicializován hodnotou mimo rozsah
             int indexR = -1;
-            // pokus o nalezení indexu hADře, aby byl uveden ten správný
+            // pokus o nalezení indexu kořene, aby byl uveden ten správný
             if (tn.PrevVisibleNode.Level == 0) indexR = tn.PrevVisibleNode.Index;
-            // v případě že uzel ještě není hADř, proběhne rekurzivní volaání metody
+            // v případě že uzel ještě není kořen, proběhne rekurzivní volaání metody
             else indexR = GetRootNodeIndex(tn.PrevVisibleNode);
-            // metoda vrací integer s indexem hADř uzlu stromu
+            // metoda vrací integer s indexem kořene uzlu stromu
             return indexR;
         }
 
@@ -219,7 +219,7 @@ namespace GUI
             string selectedFold;
             // prhledá do jaké úrovně se uživatel nachází v adresářové struktuře
             if (treeProject.SelectedNode.Level == 0) indexZero = true;
-            // pokud uživatel vybral hAdř, tak plní DGR s právy uživatelů do editace a čtení
+            // pokud uživatel vybral kořen, tak plní DGR s právy uživatelů do editace a čtení
             if (indexZero)
             {
                 // cyklus- pokus projít všechny projekty v listu
@@ -394,7 +394,7 @@ namespace GUI
             bool can = false;
             // Proměnná pro umožnění rekurze- názvy složek pro zjištění, do jaké úrovně je stromečku se kontrolují informace o podpoložkách
             string nameNode = "";
-            // Otevřená složka nemůže být ve hADřové složce v projektu, proto musí být nastavena proměnná může se dodat uživatel na false
+            // Otevřená složka nemůže být v kořenové složce v projektu, proto musí být nastavena proměnná může se dodat uživatel na false
             if (treeProject.SelectedNode.Level == 0) can = false;
             else
             {
@@ -597,7 +597,7 @@ namespace GUI
         {
             // Removal is allowed unless a rule below blocks it.
             bool deletUser = true;
-            // Pokud uživatej vybral hAdřoý projekt, v tom pokut informace o projektech nemůžou být smazány
+            // Pokud uživatej vybral kořenový projekt, v tom pokut informace o projektech nemůžou být smazány
             if (treeProject.SelectedNode.Level == 0) deletUser = false;
             // On level 1 the selected folder is a direct child of the project root.
             if (treeProject.SelectedNode.Level == 1)
@@ -843,7 +843,7 @@ namespace GUI
             bool can = false;
             // Proměnná pro umožnění rekurze- názvy složek pro zjištění, do jaké úrovně je stromečku se kontrolují informace o podpoložkách
             string nameNode = "";
-            // Otevřená složka nemůže být ve hADřové složce v projektu, proto musí být nastavena proměnná může se dodat uživatel na false
+            // Otevřená složka nemůže být v kořenové složce v projektu, proto musí být nastavena proměnná může se dodat uživatel na false
             if (treeProject.SelectedNode.Level == 0) can = false;
             else
             {
