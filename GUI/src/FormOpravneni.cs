@@ -125,10 +125,8 @@ namespace GUI
                 // cyklus procházejí prva uživatelů v aktuálnjím projektu
                 foreach (var lic in p.ListLicence)
                 {
-                    // je třeba IEnumerable
-                    IEnumerable<User> w = null;
                     // v cyklu se musí filtrovat seznam všch uživatelů s uživatelskýmy upisy, které byly získány ze souborů xml aktuálních projektů
-                    w = Man.AllUserList.Where(b => b.logName == lic.logName);
+                    IEnumerable<User> w = Man.AllUserList.Where(b => b.logName == lic.logName);
                     // foreach- cyklus, kterek umožní projít získaný seznam s informacým o uživatelích, kterek bude zameno na DGR, která je ve formuláři
                     foreach (var q in w)
                     {
@@ -333,8 +331,8 @@ namespace GUI
                     // zobrazí uživateli upozornění
                     string msg = "Uživatel již má oprávnění";
                     string title = "Upozornění";
-                    // The result is not used. The box only informs the user.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The box only informs the user.
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // One match is enough to refuse the addition.
                     break;
                 }
@@ -354,8 +352,7 @@ namespace GUI
                     // zobrazí uživateli upozornění
                     string msg = "Uživatel již má oprávnění čtení";
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // One match is enough to refuse the addition.
                     break;
                 }
@@ -564,8 +561,7 @@ namespace GUI
                     // zobrazí uživateli upozornění
                     string msg = "Uživatel nemůže být odebrán";
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // One match is enough to refuse the removal.
                     break;
                 }
@@ -626,7 +622,7 @@ namespace GUI
                                     // zobrazí uživateli upozornění
                                     string msg = "Oprávnění nemůže být vymazáno, protože je uživatel uveden ve vnořených složkách";
                                     string title = "Upozornění";
-                                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     // This break leaves only the licence loop. The check still
                                     // continues over the other subfolders, and each match shows
                                     // its own message.
@@ -711,7 +707,7 @@ namespace GUI
                                 // zobrazí uživateli upozornění
                                 string msg = "Oprávnění nemůže být vymazáno, protože je uživatel uveden ve vnořených složkách";
                                 string title = "Upozornění";
-                                DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 // Leaves only the licence loop of one child, so several children
                                 // can each show the message.
                                 break;
@@ -780,8 +776,7 @@ namespace GUI
                     // zobrazí uživateli upozornění
                     string msg = "Uživatel již má oprávnění";
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // One match is enough to refuse the addition.
                     break;
                 }
@@ -799,8 +794,7 @@ namespace GUI
                     // zobrazí uživateli upozornění
                     string msg = "Uživatel již má oprávnění editace";
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // One match is enough to refuse the addition.
                     break;
                 }
@@ -1064,8 +1058,7 @@ namespace GUI
                     string msg = "Není možné přidat oprávnění";
                     // Caption of the warning box.
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -1107,8 +1100,7 @@ namespace GUI
                     string msg = "Není možné odebrat oprávnění";
                     // Caption of the warning box.
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -1229,8 +1221,7 @@ namespace GUI
                     string msg = "Není možné přidat oprávnění";
                     // Caption of the warning box.
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -1271,8 +1262,7 @@ namespace GUI
                     string msg = "Není možné odebrat oprávnění";
                     // Caption of the warning box.
                     string title = "Upozornění";
-                    // The result is not used.
-                    DialogResult result = MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }

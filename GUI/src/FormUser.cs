@@ -353,11 +353,8 @@ namespace GUI
 
         private void InsertNewUserToLogKey(Xml dataSave, User user)
         {
-            Encoding encoding1 = Encoding.Unicode;
-            Encoding encoding2 = Encoding.Unicode;
-
-            string key = encoding1.GetString(user.snKey);
-            string vect = encoding2.GetString(user.snVect);
+            string key = Encoding.Unicode.GetString(user.snKey);
+            string vect = Encoding.Unicode.GetString(user.snVect);
          
             XElement XLogKey = new XElement("root",
                                     new XElement("user",
@@ -369,10 +366,9 @@ namespace GUI
                                                 )  // konec key
                                     )); // konec user; konec root;
 
-            XDocument xDocumentNewUser = new XDocument(new Object[]{ XLogKey});
+            XDocument xDocumentNewUser = new XDocument(XLogKey);
             XmlDocument xmlDocumentNewUser = XmlLinqConvert.ToXmlDocument(xDocumentNewUser);
 
-            Xml xmlData = new Xml();
             dataSave.EncryptAsymKey(xmlDocumentNewUser, "symKey", user.Cert, "key");
 
 
@@ -393,11 +389,11 @@ namespace GUI
             //--------------------------------
 
             MemoryStream mStream = new MemoryStream();
-            encoding1 = System.Text.Encoding.UTF8;
+            Encoding encoding = Encoding.UTF8;
             byte[] snKey = new byte[32];
             byte[] snVect = new byte[16];
-            String xmlData1 = xmlDocumentNewUser.DocumentElement.OuterXml;
-            mStream.Write(encoding1.GetBytes(xmlData1), 0, encoding1.GetByteCount(xmlData1));
+            String xmlData = xmlDocumentNewUser.DocumentElement.OuterXml;
+            mStream.Write(encoding.GetBytes(xmlData), 0, encoding.GetByteCount(xmlData));
             mStream.Position = 0;
 
             Man.GetHash(mStream, LogKeyFile);
@@ -652,9 +648,6 @@ namespace GUI
 
         private void Save()
         {
-            bool verifAcc = Man.VerifiFile(AccessFile);
-            bool verifUs = Man.VerifiFile(UsersFile);
-            bool verifLogKey = Man.VerifiFile(LogKeyFile);
             if ((Man.VerifiFile(AccessFile))  && (Man.VerifiFile(UsersFile)) && (Man.VerifiFile(LogKeyFile)))
             {
                 if (newUserAdd) SaveNewUser(); else SaveChangeUser();
@@ -740,7 +733,7 @@ namespace GUI
                 b.Remove();
                 break;
             }
-            XDocument XLogDocument = new XDocument(new Object[] { XLogKey });   
+            XDocument XLogDocument = new XDocument(XLogKey);   
             Man.XmlLogKey.RemoveAll();
             Man.XmlLogKey = XmlLinqConvert.ToXmlDocument(XLogDocument);
 
@@ -748,11 +741,11 @@ namespace GUI
             if (delete)
             {
                 MemoryStream mStream = new MemoryStream();
-                Encoding encoding1 = System.Text.Encoding.UTF8;
+                Encoding encoding = Encoding.UTF8;
                 byte[] snKey = new byte[32];
                 byte[] snVect = new byte[16];
                 String xmlData = Man.XmlLogKey.DocumentElement.OuterXml;
-                mStream.Write(encoding1.GetBytes(xmlData), 0, encoding1.GetByteCount(xmlData));
+                mStream.Write(encoding.GetBytes(xmlData), 0, encoding.GetByteCount(xmlData));
                 mStream.Position = 0;
 
                 Man.GetHash(mStream, LogKeyFile);
@@ -787,7 +780,7 @@ namespace GUI
                     string message = "Uživatele nebylo možné uložit - chybí jméno, příjmení nebo certifikát";
                     string caption = "Neúplná data";
 
-                    DialogResult result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     BeginRead();
 
                     FillDgrUser();
@@ -821,7 +814,7 @@ namespace GUI
                     {
                         message = "Není možné odstranit uživatele admin";
                         caption = "Upozornění";
-                        result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -1142,7 +1135,7 @@ namespace GUI
                     {
                         string message = "Projekt nemůže být odebrán, protože náleží do přístupné skupiny";
                         string caption = "Upozornění";
-                        DialogResult result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -1160,7 +1153,7 @@ namespace GUI
             DialogResult result = MessageBox.Show(message, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
-                passwTxt.Text = "1111";
+                passwTxt.Text = defaultPassword;
                 userDataChange = true;
             }
         }
@@ -1169,11 +1162,9 @@ namespace GUI
 
         private void changeCertBtn_Click(object sender, EventArgs e)
         {
-            bool change = false;
             FormCert certDlg = new FormCert();
             certDlg.ShowDialog();
-            change = certDlg.change;
-            if (change)
+            if (certDlg.change)
             {
                 if (newUserAdd)
                 {
@@ -1281,7 +1272,7 @@ namespace GUI
                             BeginRead();
                             message = "Uživatele nebylo možné uložit - chybí jméno, příjmení nebo certifikát";
                             caption = "Nevyplněné jméno a příjmení";
-                            result = MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                             FillDgrUser();
                             newUserAdd = false;

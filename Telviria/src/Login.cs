@@ -193,10 +193,9 @@ namespace Telviria
         private void FindUserFile(List<User> UserList, User UserLog, Xml XmlData, List<HashData> hashData)
         {
             MemoryStream st = new MemoryStream();
-            Xml xmlData = new Xml();
             List<User> Users = new List<User>();
 
-            xmlData.LoadStream(UsersFile, st, UserLog.snKey, UserLog.snVect);
+            XmlData.LoadStream(UsersFile, st, UserLog.snKey, UserLog.snVect);
             st.Position = 0;
             UserList.Clear();
             GetHash(st, UsersFile, hashData);

@@ -228,9 +228,6 @@ namespace Telviria
         /// </summary>
         private void LoadFile()
         {
-            Data.Xml xml = null;
-            if (xml == null) xml = new Data.Xml();
-
             AccessList.Clear();
             GroupList.Clear();
 
@@ -579,8 +576,7 @@ namespace Telviria
         {
             List<Int64> listNum = new List<long>();
             Int64 num = 0;
-            Data.Xml xml = null;
-            if (xml == null) xml = new Data.Xml();
+            Data.Xml xml = new Data.Xml();
             xml.GetFileName(listNum);
             listNum.Sort();
             if (listNum.Count > 0) num = listNum[listNum.Count - 1];

@@ -128,7 +128,6 @@ namespace Utils
                     // first, so groups are equally likely, not characters.
                     while (passwPr.Length < passwCountPr)
                     {
-                        sign = "";
                         sign = GetSign(arraProduce, false, rnd);
                         if (IdenticalSign(sign) == false)
                         {
@@ -147,7 +146,6 @@ namespace Utils
                     }
                     while (passwPr.Length < passwCountPr)                                                            //Метод Последовательности 
                     {
-                        sign = "";
                         sign = GetSign(arraProduce, false, rnd);
                         if (IdenticalSign(sign) == false)
                         {
